@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ShowObject : MonoBehaviour {
+	public void OnClickObject (GameObject @object) {
+
+	}
+}
