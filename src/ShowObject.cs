@@ -2,6 +2,6 @@ using UnityEngine;
 
 public class ShowObject : MonoBehaviour {
 	public void OnClickObject (GameObject @object) {
-
+		@object.SetActive (true);
 	}
 }
