@@ -41,7 +41,7 @@ public class BuyItems : MonoBehaviour {
 		if (PlayerPrefs.GetInt ("Item") == number) {
 			Destroy (Lock [0]);
 			Destroy (Lock [1]);
-		} else {
+		} else if (Lock [0]) {
 			Lock [0].SetActive (true);
 			Lock [1].SetActive (true);
 

@@ -8,13 +8,14 @@ namespace UnityEngine {
 		public static void Destroy (Object obj) {
 			obj.destroyed = true;
 		}
+		public static implicit operator bool (Object obj) => obj != null && !obj.destroyed;
 	}
 
 	public class GameObject : Object {
 		bool active;
 		public bool activeSelf => active && !destroyed;
 		public void SetActive (bool value) {
-			active = value;
+			active = destroyed ? throw new System.InvalidOperationException () : value;
 		}
 	}
 
